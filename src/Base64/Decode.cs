@@ -5,11 +5,11 @@ namespace Base64// namespace declaration "Base64"
 
     {
         // Bytes_to_UTF8
-        public static string Bytes_to_UTF8(byte[] Bytes2dcode)// function for Decode class with parametr Bytes2dcode
+        public static string Bytes_to_UTF8(byte[] Bytes_to_decode)// function for Decode class with parametr Bytes_to_decode
         {
             // Invalid UTF-8 bytes become U+FFFD replacement characters instead of raising an
             // error.
-            return System.Text.Encoding.UTF8.GetString(Bytes2dcode);// return UTF8 string using function UTF8.GetString from Bytes2dcode
+            return System.Text.Encoding.UTF8.GetString(Bytes_to_decode);// return UTF8 string using function UTF8.GetString from Bytes_to_decode
         }
         // end Bytes_to_UTF8
 
